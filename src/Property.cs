@@ -6,6 +6,20 @@ public readonly partial struct Property
 {
     public readonly partial struct BorderBlockStyle : IProperty
     {
+        readonly int _index;
+        readonly CSSProperties _value0;
+        readonly PropertySkip _value1;
+        readonly string _value2;
+        BorderBlockStyle(int index, CSSProperties value0 = default, PropertySkip value1 = default, string value2 = null)
+        {
+            _index = index;
+            _value0 = value0;
+            _value1 = value1;
+            _value2 = value2;
+        }
+        public static implicit operator BorderBlockStyle(CSSProperties t) => new(index: 0, value0: t);
+        public static implicit operator BorderBlockStyle(PropertySkip t) => new(index: 1, value1: t);
+        public static implicit operator BorderBlockStyle(string t) => new(index: 2, value2: t);
         /// <summary>
         /// Same layout as the other three-kind structs: 0 nested rules, 1 skip marker, 2 text, with
         /// no number kind.
@@ -636,5 +650,29 @@ public readonly partial struct Property
         readonly CSSProperties _value0;
         readonly PropertySkip _value1;
         readonly string _value2;
+        BorderImageSource(int index, CSSProperties value0 = default, PropertySkip value1 = default, string value2 = null)
+        {
+            _index = index;
+            _value0 = value0;
+            _value1 = value1;
+            _value2 = value2;
+        }
+        public static implicit operator BorderImageSource(CSSProperties t) => new(index: 0, value0: t);
+        public static implicit operator BorderImageSource(PropertySkip t) => new(index: 1, value1: t);
+        public static implicit operator BorderImageSource(string t) => new(index: 2, value2: t);
+        public string GetValue(string key) => _index switch
+        {
+            0 => Functions.FormatValue(key, _value0),
+            1 => Functions.FormatValue(key, _value1),
+            2 => Functions.FormatValue(key, _value2),
+            _ => throw new InvalidOperationException("Unexpected index.")
+        };
+        public object GetValue() => _index switch
+        {
+            0 => _value0,
+            1 => _value1,
+            2 => _value2,
+            _ => throw new InvalidOperationException("Unexpected index.")
+        };
     }
 }
