@@ -4,7 +4,7 @@ namespace CssInCSharp;
 
 public readonly partial struct Property
 {
-    public readonly partial struct BorderBlockStyle : IProperty
+    public readonly struct BorderBlockStyle : IProperty
     {
         readonly int _index;
         readonly CSSProperties _value0;
@@ -640,7 +640,7 @@ public readonly partial struct Property
             _ => throw new InvalidOperationException("Unexpected index.")
         };
     }
-    public readonly partial struct BorderImageSource : IProperty
+    public readonly struct BorderImageSource : IProperty
     {
         /// <summary>
         /// Same index-to-field pairing as the other three-kind structs: 0 nested rules, 1 skip, 2
